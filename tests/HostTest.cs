@@ -57,7 +57,7 @@ namespace Tests
         {
             QUAVORIXMessageBox.LastText = null;
             Click(form, "btnSave");
-            Assert.Contains(text, QUAVORIXMessageBox.LastText ?? "(no message)");
+            Assert.True((QUAVORIXMessageBox.LastText ?? "").Contains(text), QUAVORIXMessageBox.LastText);
         }
 
         public void Dispose()
