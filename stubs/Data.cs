@@ -34,7 +34,7 @@ namespace QUAVORIX.SharedData.DbData
     /// <summary>One record; field names are case-insensitive.</summary>
     public class DbDataRecord
     {
-        public readonly DataRow Row;
+        internal readonly DataRow Row;
 
         public DbDataRecord(DataRow row)
         {
@@ -154,13 +154,11 @@ namespace QUAVORIX.FrontEnd.DataClasses
     /// <summary>A function that a front-end key can be given.</summary>
     public class KeyType
     {
-        public readonly string Name;
         public readonly int Code;
         public readonly string Description;
 
         public KeyType(string name, int code, string description, object parameter1, object parameter2, object parameter3)
         {
-            Name = name;
             Code = code;
             Description = description;
         }
