@@ -106,6 +106,8 @@ namespace Tests
             Find<DbTextEdit>(form, "edFiscalCode").Text = FiscalCode;
             Find<DbTextEdit>(form, "edVatLab").Text = "IT12345678901";
             AssertRefused(form, "La partita IVA");
+            Find<DbTextEdit>(form, "edVatLab").Text = "1";
+            AssertRefused(form, "La partita IVA");
             Assert.Equal(System.DBNull.Value, Scalar("select rt_vat_lab from rt_setup"));
         }
 
@@ -144,6 +146,8 @@ namespace Tests
             var form = Open<ShopsForm>();
             var vatNumber = Find<DbTextEdit>(form, "edCustVat");
             vatNumber.Text = "IT12345678901";
+            AssertRefused(form, "La partita IVA");
+            vatNumber.Text = "1";
             AssertRefused(form, "La partita IVA");
             Assert.Equal(System.DBNull.Value, Scalar("select vat_number from shops"));
             vatNumber.Text = VatNumber;

@@ -126,13 +126,17 @@ namespace Tests
         }
 
         [Fact]
-        public void DeletingALinkedVatDeletesItsRegisterRow()
+        public void DeletingALinkedVatDeletesItsRegisterRowOnceNoOtherVatSharesIt()
         {
-            Sql("insert into rt_vats values (7, 22, 1, '22%', null, 1, null, 1); update vats set rt_vat_id = 7 where id = 1");
+            Sql("insert into rt_vats values (7, 22, 1, '22%', null, 1, null, 1); update vats set rt_vat_id = 7 where id in (1, 2)");
             var form = Open<VatsForm>();
             SelectRow(form, 0);
             Click(form, "btnDelete");
             Assert.Equal(0L, Scalar("select count(*) from vats where id = 1"));
+            Assert.Equal(1L, Scalar("select count(*) from rt_vats"));
+            SelectRow(form, 0);
+            Click(form, "btnDelete");
+            Assert.Equal(0L, Scalar("select count(*) from vats where id = 2"));
             Assert.Equal(0L, Scalar("select count(*) from rt_vats"));
         }
     }
